@@ -1,0 +1,118 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using ST.StateMachines.Domain;
+using ST.StateMachines.FrameworksAndDrivers;
+using Xunit;
+using Pairs = Il2CppSystem.Collections.Generic.List<Il2CppSystem.ValueTuple<ST.StateMachines.FrameworksAndDrivers.NodeAsset, ST.StateMachines.FrameworksAndDrivers.NextStateDeterminantAsset>>;
+
+namespace ST.StateMachines.FrameworksAndDrivers.Tests;
+
+// The stand-in runtime is shared, so these tests stay in one class, which xunit runs one at a time.
+public class WrapperTests
+{
+	public WrapperTests() => NativeRuntime.Reset();
+
+	[Fact]
+	public void CommentNodeKeepsItsDeterminantInTheNativeField()
+	{
+		var determinant = new INextStateDeterminant(NativeRuntime.New("INextStateDeterminant"));
+		var node = new CommentNode(determinant);
+
+		Assert.Equal([(node.Pointer, "CommentNode..ctor")], NativeRuntime.Calls);
+		Assert.Equal(determinant.Pointer, node._nextStateDeterminant.Pointer);
+		var other = new INextStateDeterminant(NativeRuntime.New("INextStateDeterminant"));
+		node._nextStateDeterminant = other;
+		Assert.Equal(other.Pointer, node._nextStateDeterminant.Pointer);
+		node._nextStateDeterminant = null;
+		Assert.Null(node._nextStateDeterminant);
+	}
+
+	[Fact]
+	public void WaitCharacterInputRunsNativelyAndMovesToTheNativeNextNode()
+	{
+		IntPtr next = NativeRuntime.New("INode");
+		NativeRuntime.SetBody("WaitCharacterInput", "MoveNextNode", (_, _) => next);
+		var wait = new WaitCharacterInput();
+		wait.Start();
+		wait.End();
+
+		Assert.Equal(next, wait.MoveNextNode().Pointer);
+		Assert.Equal([(wait.Pointer, "WaitCharacterInput..ctor"), (wait.Pointer, "WaitCharacterInput.Start"), (wait.Pointer, "WaitCharacterInput.End"), (wait.Pointer, "WaitCharacterInput.MoveNextNode")], NativeRuntime.Calls);
+	}
+
+	[Fact]
+	public void NodeAssetCreatesItsNodeThroughTheDerivedNativeClass()
+	{
+		IntPtr created = NativeRuntime.New("CommentNode");
+		NativeRuntime.DefineClass("TalkNodeAsset", "NodeAsset");
+		NativeRuntime.SetBody("TalkNodeAsset", "CreateNode", (_, _) => created);
+		var asset = new NodeAsset(NativeRuntime.New("TalkNodeAsset"));
+
+		Assert.Equal(created, asset.CreateNode().Pointer);
+		Assert.Equal([(asset.Pointer, "TalkNodeAsset.CreateNode")], NativeRuntime.Calls);
+	}
+
+	[Fact]
+	public void DeterminantAssetCreatesItsDeterminantThroughTheDerivedNativeClass()
+	{
+		IntPtr created = NativeRuntime.New("INextStateDeterminant");
+		NativeRuntime.DefineClass("AfterInputDeterminantAsset", "NextStateDeterminantAsset");
+		NativeRuntime.SetBody("AfterInputDeterminantAsset", "CreateNextStateDeterminant", (_, _) => created);
+		var asset = new NextStateDeterminantAsset(NativeRuntime.New("AfterInputDeterminantAsset"));
+
+		Assert.Equal(created, asset.CreateNextStateDeterminant().Pointer);
+		Assert.Equal([(asset.Pointer, "AfterInputDeterminantAsset.CreateNextStateDeterminant")], NativeRuntime.Calls);
+	}
+
+	[Fact]
+	public unsafe void NodeListIsAllocatedAsANativeNodeListAndConstructed()
+	{
+		var list = new NodeList();
+
+		Assert.Equal(IL2CPP.GetIl2CppClass("ST.StateMachines.FrameworksAndDrivers.dll", "ST.StateMachines.FrameworksAndDrivers", "NodeList"), *(IntPtr*)list.Pointer);
+		Assert.Equal([(list.Pointer, "NodeList..ctor")], NativeRuntime.Calls);
+	}
+
+	[Fact]
+	public void StateMachineAssetHoldsItsNativeAssetsAndInitializesTheNativeStateMachine()
+	{
+		IntPtr machine = NativeRuntime.New("StateMachine");
+		NativeRuntime.SetBody("StateMachineAsset", "Initialize", (_, _) => machine);
+		NativeRuntime.DefineClass("PairList", null);
+		var pairs = new Pairs(NativeRuntime.New("PairList"));
+		var asset = new StateMachineAsset();
+
+		Assert.Null(asset.assets);
+		asset.assets = pairs;
+		Assert.Equal(pairs.Pointer, asset.assets.Pointer);
+		asset.assets = null;
+		Assert.Null(asset.assets);
+		Assert.Equal(machine, asset.Initialize().Pointer);
+		Assert.Equal([(asset.Pointer, "StateMachineAsset..ctor"), (asset.Pointer, "StateMachineAsset.Initialize")], NativeRuntime.Calls);
+	}
+
+	[Fact]
+	public void NativeErrorsAreRaisedMissingObjectsThrowAndNoNativeObjectComesBackAsNull()
+	{
+		NativeRuntime.SetBody("CommentNode", "Start", (_, _) => throw new InvalidOperationException("no sentence to start"));
+		var node = new CommentNode((INextStateDeterminant)null);
+		Assert.Equal("no sentence to start", Assert.Throws<Il2CppException>(node.Start).Message);
+		Assert.Throws<Il2CppException>(() => new NodeAsset().CreateNode());
+		Assert.Throws<Il2CppException>(() => new NextStateDeterminantAsset().CreateNextStateDeterminant());
+
+		NativeRuntime.Calls.Clear();
+		Assert.Throws<NullReferenceException>(new CommentNode(IntPtr.Zero).Say);
+		Assert.Throws<NullReferenceException>(() => new WaitCharacterInput(IntPtr.Zero).MoveNextNode());
+		Assert.Throws<NullReferenceException>(() => new StateMachineAsset(IntPtr.Zero).assets = null);
+		Assert.Empty(NativeRuntime.Calls);
+
+		NativeRuntime.DefineClass("EmptyNodeAsset", "NodeAsset");
+		NativeRuntime.SetBody("EmptyNodeAsset", "CreateNode", (_, _) => null);
+
+		Assert.Null(node._nextStateDeterminant);
+		Assert.Null(new WaitCharacterInput().MoveNextNode());
+		Assert.Null(new NodeAsset(NativeRuntime.New("EmptyNodeAsset")).CreateNode());
+		Assert.Null(new StateMachineAsset().Initialize());
+	}
+}
