@@ -73,6 +73,20 @@ public class CommentNode : Il2CppSystem.Object
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
+	public virtual unsafe bool Evaluate(float deltaTime)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		// There is one argument slot, holding a pointer to the float value.
+		IntPtr* __args_local = stackalloc IntPtr[1];
+		*__args_local = (IntPtr)(&deltaTime);
+		IntPtr __exception_local = default;
+		IntPtr __result_local = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Evaluate_Public_Virtual_Final_New_Boolean_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args_local, ref __exception_local);
+		Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+
+		return *(bool*)IL2CPP.il2cpp_object_unbox(__result_local);
+	}
+
+	[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 908288, XrefRangeEnd = 908294, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe void End()
 	{

@@ -53,6 +53,20 @@ public class WaitCharacterInput : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	[CallerCount(0)]
+	public virtual unsafe bool Evaluate(float deltaTime)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		System.IntPtr intPtr = default(System.IntPtr);
+		// The float is passed as a pointer to its value in the one argument slot.
+		IntPtr* intPtr2 = stackalloc IntPtr[1];
+		*intPtr2 = (IntPtr)(&deltaTime);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Evaluate_Public_Virtual_Final_New_Boolean_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		// The native bool comes back boxed and is read through the unboxed pointer.
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
+	}
+
 	[CallerCount(11418)]
 	[CachedScanResults(RefRangeStart = 5179, RefRangeEnd = 16597, XrefRangeStart = 5179, XrefRangeEnd = 16597, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe void End()

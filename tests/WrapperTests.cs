@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using ST.StateMachines.Domain;
@@ -29,16 +30,50 @@ public class WrapperTests
 	}
 
 	[Fact]
-	public void WaitCharacterInputRunsNativelyAndMovesToTheNativeNextNode()
+	public unsafe void CommentNodeRunsItsNativeMethodsAndReturnsTheNativeAnswers()
 	{
+		var received = new List<float>();
+		NativeRuntime.SetBody("CommentNode", "Evaluate", (_, args) => { received.Add(*(float*)args[0]); return *(float*)args[0] > 0; });
+		bool answer = false;
+		string[] queries = ["CanSayNextSentence", "DoesPlayerSubmit", "NeedSkipAnimation", "ShouldAutoPlay", "AnimationWait"];
+		foreach (string query in queries)
+			NativeRuntime.SetBody("CommentNode", query, (_, _) => answer);
+		var node = new CommentNode((INextStateDeterminant)null);
+
+		node.Start();
+		Assert.True(node.Evaluate(0.25f));
+		Assert.False(node.Evaluate(0f));
+		node.End();
+		node.Say();
+		Assert.Equal([0.25f, 0f], received);
+		Assert.Equal([(node.Pointer, "CommentNode..ctor"), (node.Pointer, "CommentNode.Start"), (node.Pointer, "CommentNode.Evaluate"), (node.Pointer, "CommentNode.Evaluate"), (node.Pointer, "CommentNode.End"), (node.Pointer, "CommentNode.Say")], NativeRuntime.Calls);
+
+		Func<bool>[] asked = [node.CanSayNextSentence, node.DoesPlayerSubmit, node.NeedSkipAnimation, node.ShouldAutoPlay, node.AnimationWait];
+		foreach (bool expected in new[] { true, false })
+		{
+			answer = expected;
+			NativeRuntime.Calls.Clear();
+			Assert.All(asked, ask => Assert.Equal(expected, ask()));
+			Assert.Equal(Array.ConvertAll(queries, query => (node.Pointer, "CommentNode." + query)), NativeRuntime.Calls);
+		}
+	}
+
+	[Fact]
+	public unsafe void WaitCharacterInputRunsNativelyAndMovesToTheNativeNextNode()
+	{
+		var received = new List<float>();
+		NativeRuntime.SetBody("WaitCharacterInput", "Evaluate", (_, args) => { received.Add(*(float*)args[0]); return *(float*)args[0] > 0; });
 		IntPtr next = NativeRuntime.New("INode");
 		NativeRuntime.SetBody("WaitCharacterInput", "MoveNextNode", (_, _) => next);
 		var wait = new WaitCharacterInput();
 		wait.Start();
+		Assert.True(wait.Evaluate(0.5f));
+		Assert.False(wait.Evaluate(-1f));
 		wait.End();
 
+		Assert.Equal([0.5f, -1f], received);
 		Assert.Equal(next, wait.MoveNextNode().Pointer);
-		Assert.Equal([(wait.Pointer, "WaitCharacterInput..ctor"), (wait.Pointer, "WaitCharacterInput.Start"), (wait.Pointer, "WaitCharacterInput.End"), (wait.Pointer, "WaitCharacterInput.MoveNextNode")], NativeRuntime.Calls);
+		Assert.Equal([(wait.Pointer, "WaitCharacterInput..ctor"), (wait.Pointer, "WaitCharacterInput.Start"), (wait.Pointer, "WaitCharacterInput.Evaluate"), (wait.Pointer, "WaitCharacterInput.Evaluate"), (wait.Pointer, "WaitCharacterInput.End"), (wait.Pointer, "WaitCharacterInput.MoveNextNode")], NativeRuntime.Calls);
 	}
 
 	[Fact]
