@@ -158,6 +158,7 @@ public static unsafe class NativeRuntime
 	internal static IntPtr VirtualMethod(IntPtr obj, IntPtr methodPointer) =>
 		Lookup(ClassOf(*(IntPtr*)obj), Handle<NativeMethod>(methodPointer).Name)?.Pointer ?? methodPointer;
 
+	// Objects are never freed: the stand-in has no collector.
 	internal static IntPtr Allocate(NativeClass cls)
 	{
 		var obj = (IntPtr)NativeMemory.AllocZeroed((nuint)(HeaderSize + SlotSize * cls.FieldCount));
