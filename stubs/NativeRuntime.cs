@@ -71,7 +71,7 @@ public static unsafe class NativeRuntime
 			("Evaluate", 1, Returns.Bool), ("End", 0, Returns.Void), (".ctor", 0, Returns.Void));
 	}
 
-	static NativeClass Define(string assembly, string namespaceName, string name, string parent, string[] fields, params (string Name, int Parameters, Returns Returns)[] methods)
+	static void Define(string assembly, string namespaceName, string name, string parent, string[] fields, params (string Name, int Parameters, Returns Returns)[] methods)
 	{
 		var cls = new NativeClass { Assembly = assembly, Namespace = namespaceName, Name = name, Parent = parent == null ? null : classes[parent] };
 		cls.Pointer = GCHandle.ToIntPtr(GCHandle.Alloc(cls));
@@ -85,7 +85,6 @@ public static unsafe class NativeRuntime
 		foreach (var (methodName, parameters, returns) in methods)
 			AddMethod(cls, methodName, nextToken++, parameters, returns);
 		classes[name] = cls;
-		return cls;
 	}
 
 	static NativeMethod AddMethod(NativeClass cls, string name, int token, int parameters, Returns returns)
@@ -109,12 +108,9 @@ public static unsafe class NativeRuntime
 	public static void SetBody(string className, string methodName, NativeBody body)
 	{
 		NativeClass cls = classes[className];
-		NativeMethod method = cls.Methods.Find(m => m.Name == methodName);
-		if (method == null)
-		{
-			NativeMethod inherited = Lookup(cls.Parent, methodName) ?? throw new MissingMethodException(className, methodName);
-			method = AddMethod(cls, methodName, 0, inherited.Parameters, inherited.Returns);
-		}
+		NativeMethod method = Lookup(cls, methodName) ?? throw new MissingMethodException(className, methodName);
+		if (method.Class != cls)
+			method = AddMethod(cls, methodName, 0, method.Parameters, method.Returns);
 		method.Body = body;
 	}
 
