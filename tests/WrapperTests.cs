@@ -130,12 +130,7 @@ public class WrapperTests
 	[Fact]
 	public void NativeErrorsAreRaisedMissingObjectsThrowAndNoNativeObjectComesBackAsNull()
 	{
-		NativeRuntime.SetBody("CommentNode", "Start", (_, _) => throw new InvalidOperationException("no sentence to start"));
 		var node = new CommentNode((INextStateDeterminant)null);
-		Assert.Equal("no sentence to start", Assert.Throws<Il2CppException>(node.Start).Message);
-		Assert.Throws<Il2CppException>(() => new NodeAsset().CreateNode());
-		Assert.Throws<Il2CppException>(() => new NextStateDeterminantAsset().CreateNextStateDeterminant());
-
 		NativeRuntime.Calls.Clear();
 		Assert.Throws<NullReferenceException>(new CommentNode(IntPtr.Zero).Say);
 		Assert.Throws<NullReferenceException>(() => new WaitCharacterInput(IntPtr.Zero).MoveNextNode());
@@ -149,5 +144,25 @@ public class WrapperTests
 		Assert.Null(new WaitCharacterInput().MoveNextNode());
 		Assert.Null(new NodeAsset(NativeRuntime.New("EmptyNodeAsset")).CreateNode());
 		Assert.Null(new StateMachineAsset().Initialize());
+
+		// Every native method throws, and every wrapper call raises that as Il2CppException with its message.
+		(string Class, string[] Methods)[] natives = [("CommentNode", [".ctor", "Start", "Evaluate", "End", "Say", "CanSayNextSentence", "DoesPlayerSubmit", "NeedSkipAnimation", "ShouldAutoPlay", "AnimationWait"]),
+			("WaitCharacterInput", [".ctor", "Start", "Evaluate", "End", "MoveNextNode"]), ("NodeAsset", [".ctor", "CreateNode"]),
+			("NextStateDeterminantAsset", [".ctor", "CreateNextStateDeterminant"]), ("NodeList", [".ctor"]), ("StateMachineAsset", [".ctor", "Initialize"])];
+		var failed = new List<string>();
+		foreach (var (cls, methods) in natives)
+			foreach (string method in methods)
+			{
+				failed.Add(cls + "." + method + " failed");
+				NativeRuntime.SetBody(cls, method, (_, _) => throw new InvalidOperationException(cls + "." + method + " failed"));
+			}
+		var wait = new WaitCharacterInput(NativeRuntime.New("WaitCharacterInput"));
+		Action[] calls = [() => new CommentNode((INextStateDeterminant)null), node.Start, () => node.Evaluate(1f), node.End, node.Say,
+			() => node.CanSayNextSentence(), () => node.DoesPlayerSubmit(), () => node.NeedSkipAnimation(), () => node.ShouldAutoPlay(), () => node.AnimationWait(),
+			() => new WaitCharacterInput(), wait.Start, () => wait.Evaluate(1f), wait.End, () => wait.MoveNextNode(),
+			() => new NodeAsset(), () => new NodeAsset(NativeRuntime.New("NodeAsset")).CreateNode(),
+			() => new NextStateDeterminantAsset(), () => new NextStateDeterminantAsset(NativeRuntime.New("NextStateDeterminantAsset")).CreateNextStateDeterminant(),
+			() => new NodeList(), () => new StateMachineAsset(), () => new StateMachineAsset(NativeRuntime.New("StateMachineAsset")).Initialize()];
+		Assert.Equal(failed, Array.ConvertAll(calls, call => Assert.Throws<Il2CppException>(call).Message));
 	}
 }
