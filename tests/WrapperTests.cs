@@ -153,8 +153,9 @@ public class WrapperTests
 		foreach (var (cls, methods) in natives)
 			foreach (string method in methods)
 			{
-				failed.Add(cls + "." + method + " failed");
-				NativeRuntime.SetBody(cls, method, (_, _) => throw new InvalidOperationException(cls + "." + method + " failed"));
+				string message = cls + "." + method + " failed";
+				failed.Add(message);
+				NativeRuntime.SetBody(cls, method, (_, _) => throw new InvalidOperationException(message));
 			}
 		var wait = new WaitCharacterInput(NativeRuntime.New("WaitCharacterInput"));
 		Action[] calls = [() => new CommentNode((INextStateDeterminant)null), node.Start, () => node.Evaluate(1f), node.End, node.Say,
