@@ -20,16 +20,14 @@ public class StateMachineAsset : ScriptableObject
 		// Throws before the invoke if this wrapper has no native object; the returned pointer is
 		// not needed here.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		System.IntPtr intPtr = default(System.IntPtr);
-		IntPtr* intPtr2 = null;
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_StateMachine_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr4 = intPtr3;
+		IntPtr exception = default;
+		IntPtr stateMachinePointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_StateMachine_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		global::ST.StateMachines.Domain.StateMachine result;
 		// A zero pointer from the native method comes back as null, never as an empty wrapper.
-		if (!(intPtr3 == IntPtr.Zero))
+		if (stateMachinePointer != IntPtr.Zero)
 		{
-			result = new global::ST.StateMachines.Domain.StateMachine(intPtr4);
+			result = new global::ST.StateMachines.Domain.StateMachine(stateMachinePointer);
 		}
 		else
 		{
@@ -45,10 +43,9 @@ public class StateMachineAsset : ScriptableObject
 	{
 		// il2cpp_object_new only allocates the object, so the native constructor is invoked here
 		// to initialise it.
-		IntPtr intPtr = default(System.IntPtr);
-		IntPtr* intPtr2 = null;
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception = default;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	private static readonly IntPtr NativeFieldInfoPtr_assets;
@@ -82,10 +79,10 @@ public class StateMachineAsset : ScriptableObject
 		get
 		{
 			// Reads the raw reference stored at the field's native offset inside this object.
-			System.IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_assets));
-			System.IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldPointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_assets));
+			IntPtr listPointer = *(IntPtr*)fieldPointer;
 			global::Il2CppSystem.Collections.Generic.List<global::Il2CppSystem.ValueTuple<global::ST.StateMachines.FrameworksAndDrivers.NodeAsset, global::ST.StateMachines.FrameworksAndDrivers.NextStateDeterminantAsset>> result;
-			if (intPtr2 == IntPtr.Zero)
+			if (listPointer == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -93,16 +90,16 @@ public class StateMachineAsset : ScriptableObject
 			{
 				// The wrapper points at the same native list, so edits through it change the
 				// asset's own list.
-				result = new global::Il2CppSystem.Collections.Generic.List<global::Il2CppSystem.ValueTuple<global::ST.StateMachines.FrameworksAndDrivers.NodeAsset, global::ST.StateMachines.FrameworksAndDrivers.NextStateDeterminantAsset>>(intPtr2);
+				result = new global::Il2CppSystem.Collections.Generic.List<global::Il2CppSystem.ValueTuple<global::ST.StateMachines.FrameworksAndDrivers.NodeAsset, global::ST.StateMachines.FrameworksAndDrivers.NextStateDeterminantAsset>>(listPointer);
 			}
 			return result;
 		}
 		set
 		{
-			System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write barrier tells the native GC about the new reference. The non-throwing
 			// conversion lets a null list be stored.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_assets)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_assets)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

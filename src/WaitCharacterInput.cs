@@ -19,19 +19,17 @@ public class WaitCharacterInput : Il2CppSystem.Object
 	{
 		// Throws before the invoke if this wrapper has no native object.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		System.IntPtr intPtr = default(System.IntPtr);
-		IntPtr* intPtr2 = null;
+		IntPtr exception = default;
 		// No arguments are passed, so the argument array is null. A native exception is returned
-		// through intPtr and rethrown just below.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNextNode_Public_INode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr4 = intPtr3;
+		// through the exception pointer and rethrown just below.
+		IntPtr nodePointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNextNode_Public_INode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		global::ST.StateMachines.Domain.INode result;
 		// When native code yields no next node, the caller gets null instead of a wrapper around a
 		// zero pointer.
-		if (!(intPtr3 == IntPtr.Zero))
+		if (nodePointer != IntPtr.Zero)
 		{
-			result = new global::ST.StateMachines.Domain.INode(intPtr4);
+			result = new global::ST.StateMachines.Domain.INode(nodePointer);
 		}
 		else
 		{
@@ -45,26 +43,25 @@ public class WaitCharacterInput : Il2CppSystem.Object
 	public virtual unsafe void Start()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		System.IntPtr intPtr = default(System.IntPtr);
-		IntPtr* intPtr2 = null;
+		IntPtr exception = default;
 		// The native method is invoked directly by its method pointer, so a managed override of
 		// Start is not reached from native callers.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public virtual unsafe bool Evaluate(float deltaTime)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		System.IntPtr intPtr = default(System.IntPtr);
+		IntPtr exception = default;
 		// The float is passed as a pointer to its value in the one argument slot.
-		IntPtr* intPtr2 = stackalloc IntPtr[1];
-		*intPtr2 = (IntPtr)(&deltaTime);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Evaluate_Public_Virtual_Final_New_Boolean_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = (IntPtr)(&deltaTime);
+		IntPtr boxedResult = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Evaluate_Public_Virtual_Final_New_Boolean_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native bool comes back boxed and is read through the unboxed pointer.
-		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(boxedResult);
 	}
 
 	[CallerCount(11418)]
@@ -72,10 +69,9 @@ public class WaitCharacterInput : Il2CppSystem.Object
 	public virtual unsafe void End()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		System.IntPtr intPtr = default(System.IntPtr);
-		IntPtr* intPtr2 = null;
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_End_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception = default;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_End_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(1864)]
@@ -83,12 +79,11 @@ public class WaitCharacterInput : Il2CppSystem.Object
 	public unsafe WaitCharacterInput()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WaitCharacterInput>.NativeClassPtr))
 	{
-		IntPtr intPtr = default(System.IntPtr);
-		IntPtr* intPtr2 = null;
+		IntPtr exception = default;
 		// The object is allocated first and then the native constructor runs on it, so a new
 		// instance is initialised natively.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_MoveNextNode_Public_INode_0;
