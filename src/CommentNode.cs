@@ -24,10 +24,10 @@ public class CommentNode : Il2CppSystem.Object
 		{
 			// The field is read at the native object's address plus the field offset that IL2CPP
 			// reports, so it stays correct even if the native layout moves the field.
-			IntPtr arrayPointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__nextStateDeterminant));
+			IntPtr fieldPointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__nextStateDeterminant));
 			// A zero pointer means the native field holds no object, so the getter returns null
 			// instead of wrapping an empty pointer.
-			IntPtr objectPointer = *(IntPtr*)arrayPointer;
+			IntPtr objectPointer = *(IntPtr*)fieldPointer;
 		
 			// Every read builds a new wrapper around the same native object, so two reads are not
 			// reference-equal even when they point to the same object.
@@ -51,11 +51,11 @@ public class CommentNode : Il2CppSystem.Object
 		// argument is passed as a zero pointer.
 		IntPtr* __args_local = stackalloc IntPtr[1];
 		*__args_local = IL2CPP.Il2CppObjectBaseToPtr(nextStateDeterminant);
-		IntPtr __result_local = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_INextStateDeterminant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args_local, ref __result_local);
+		IntPtr __exception_local = default;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_INextStateDeterminant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args_local, ref __exception_local);
 		// A native exception comes back in the out pointer and is raised here as a managed
 		// exception. The object stays allocated even when construction fails.
-		Il2CppException.RaiseExceptionIfNecessary(__result_local);
+		Il2CppException.RaiseExceptionIfNecessary(__exception_local);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -67,9 +67,9 @@ public class CommentNode : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The method takes no parameters, so no argument array is passed.
 		void* __args_local = null;;
-		IntPtr __result_local = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args_local, ref __result_local);
-		Il2CppException.RaiseExceptionIfNecessary(__result_local);
+		IntPtr __exception_local = default;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args_local, ref __exception_local);
+		Il2CppException.RaiseExceptionIfNecessary(__exception_local);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -92,9 +92,9 @@ public class CommentNode : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void* __args_local = null;;
-		IntPtr __result_local = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_End_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args_local, ref __result_local);
-		Il2CppException.RaiseExceptionIfNecessary(__result_local);
+		IntPtr __exception_local = default;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_End_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args_local, ref __exception_local);
+		Il2CppException.RaiseExceptionIfNecessary(__exception_local);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCountAttribute(11418)]
@@ -103,9 +103,9 @@ public class CommentNode : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void* __args_local = null;;
-		IntPtr __result_local = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Say_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args_local, ref __result_local);
-		Il2CppException.RaiseExceptionIfNecessary(__result_local);
+		IntPtr __exception_local = default;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Say_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args_local, ref __exception_local);
+		Il2CppException.RaiseExceptionIfNecessary(__exception_local);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
