@@ -26,33 +26,33 @@ NativeRuntime.DefineClass("PairList", null);
 NativeRuntime.Calls.Clear();
 
 var node = new CommentNode(determinant);
-Job(1, $"CommentNode's _nextStateDeterminant is the determinant it was made with: {node._nextStateDeterminant.Pointer == determinant.Pointer}");
+Show($"CommentNode's _nextStateDeterminant is the determinant it was made with: {node._nextStateDeterminant.Pointer == determinant.Pointer}");
 
 node.Start();
 bool evaluated = node.Evaluate(0.016f);
 node.End();
 node.Say();
-Job(2, $"Evaluate(0.016) = {evaluated}, CanSayNextSentence = {node.CanSayNextSentence()}, DoesPlayerSubmit = {node.DoesPlayerSubmit()}, "
+Show($"Evaluate(0.016) = {evaluated}, CanSayNextSentence = {node.CanSayNextSentence()}, DoesPlayerSubmit = {node.DoesPlayerSubmit()}, "
 	+ $"NeedSkipAnimation = {node.NeedSkipAnimation()}, ShouldAutoPlay = {node.ShouldAutoPlay()}, AnimationWait = {node.AnimationWait()}");
 
 var wait = new WaitCharacterInput();
 wait.Start();
 evaluated = wait.Evaluate(0f);
 wait.End();
-Job(3, $"Evaluate(0) = {evaluated}, MoveNextNode gave {Describe(wait.MoveNextNode())}");
+Show($"Evaluate(0) = {evaluated}, MoveNextNode gave {Describe(wait.MoveNextNode())}");
 
-Job(4, $"CreateNode gave {Describe(new NodeAsset(NativeRuntime.New("TalkNodeAsset")).CreateNode())}");
+Show($"CreateNode gave {Describe(new NodeAsset(NativeRuntime.New("TalkNodeAsset")).CreateNode())}");
 
-Job(5, $"CreateNextStateDeterminant gave {Describe(new NextStateDeterminantAsset(NativeRuntime.New("AfterTalkDeterminantAsset")).CreateNextStateDeterminant())}");
+Show($"CreateNextStateDeterminant gave {Describe(new NextStateDeterminantAsset(NativeRuntime.New("AfterTalkDeterminantAsset")).CreateNextStateDeterminant())}");
 
-Job(6, $"NodeList made: {new NodeList().Pointer != IntPtr.Zero}");
+Show($"NodeList made: {new NodeList().Pointer != IntPtr.Zero}");
 
 var machineAsset = new StateMachineAsset();
 var pairs = new Pairs(NativeRuntime.New("PairList"));
 machineAsset.assets = pairs;
-Job(7, $"assets read back as the list set: {machineAsset.assets.Pointer == pairs.Pointer}, Initialize gave {Describe(machineAsset.Initialize())}");
+Show($"assets read back as the list set: {machineAsset.assets.Pointer == pairs.Pointer}, Initialize gave {Describe(machineAsset.Initialize())}");
 
-Job(8, $"abstract CreateNode: {Error(() => new NodeAsset().CreateNode())}; wrapper without a native object: {Error(() => new CommentNode(IntPtr.Zero).Say())}");
+Show($"abstract CreateNode: {Error(() => new NodeAsset().CreateNode())}; wrapper without a native object: {Error(() => new CommentNode(IntPtr.Zero).Say())}");
 
 static string Describe(Il2CppSystem.Object result) => result == null ? "null" : result.GetType().Name;
 
@@ -69,8 +69,8 @@ static string Error(Action call)
 	}
 }
 
-static void Job(int number, string result)
+static void Show(string result)
 {
-	Console.WriteLine($"{number}. {result}; native calls: {string.Join(", ", NativeRuntime.Calls.Select(call => call.Call))}");
+	Console.WriteLine($"{result}; native calls: {string.Join(", ", NativeRuntime.Calls.Select(call => call.Call))}");
 	NativeRuntime.Calls.Clear();
 }
