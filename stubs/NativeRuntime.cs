@@ -53,21 +53,21 @@ public static unsafe class NativeRuntime
 
 	static NativeRuntime()
 	{
-		const string fd = "ST.StateMachines.FrameworksAndDrivers", domain = "ST.StateMachines.Domain";
+		const string frameworksAndDrivers = "ST.StateMachines.FrameworksAndDrivers", domain = "ST.StateMachines.Domain";
 		Define("mscorlib.dll", "System", "Boolean", null, ["m_value"]);
 		Define("mscorlib.dll", "System", "Exception", null, ["_message"]);
 		Define("UnityEngine.CoreModule.dll", "UnityEngine", "ScriptableObject", null, []);
 		foreach (string name in new[] { "INode", "INextStateDeterminant", "StateMachine" })
 			Define(domain + ".dll", domain, name, null, []);
 		// Metadata tokens follow the order in which the assembly's methods are defined.
-		Define(fd + ".dll", fd, "CommentNode", null, ["_nextStateDeterminant"], (".ctor", 1, Returns.Void), ("Start", 0, Returns.Void),
+		Define(frameworksAndDrivers + ".dll", frameworksAndDrivers, "CommentNode", null, ["_nextStateDeterminant"], (".ctor", 1, Returns.Void), ("Start", 0, Returns.Void),
 			("Evaluate", 1, Returns.Bool), ("End", 0, Returns.Void), ("Say", 0, Returns.Void), ("CanSayNextSentence", 0, Returns.Bool),
 			("DoesPlayerSubmit", 0, Returns.Bool), ("NeedSkipAnimation", 0, Returns.Bool), ("ShouldAutoPlay", 0, Returns.Bool), ("AnimationWait", 0, Returns.Bool));
-		Define(fd + ".dll", fd, "NextStateDeterminantAsset", "ScriptableObject", [], ("CreateNextStateDeterminant", 0, Returns.Abstract), (".ctor", 0, Returns.Void));
-		Define(fd + ".dll", fd, "NodeAsset", "ScriptableObject", [], ("CreateNode", 0, Returns.Abstract), (".ctor", 0, Returns.Void));
-		Define(fd + ".dll", fd, "NodeList", null, [], (".ctor", 0, Returns.Void));
-		Define(fd + ".dll", fd, "StateMachineAsset", "ScriptableObject", ["assets"], ("Initialize", 0, Returns.Object), (".ctor", 0, Returns.Void));
-		Define(fd + ".dll", fd, "WaitCharacterInput", null, [], ("MoveNextNode", 0, Returns.Object), ("Start", 0, Returns.Void),
+		Define(frameworksAndDrivers + ".dll", frameworksAndDrivers, "NextStateDeterminantAsset", "ScriptableObject", [], ("CreateNextStateDeterminant", 0, Returns.Abstract), (".ctor", 0, Returns.Void));
+		Define(frameworksAndDrivers + ".dll", frameworksAndDrivers, "NodeAsset", "ScriptableObject", [], ("CreateNode", 0, Returns.Abstract), (".ctor", 0, Returns.Void));
+		Define(frameworksAndDrivers + ".dll", frameworksAndDrivers, "NodeList", null, [], (".ctor", 0, Returns.Void));
+		Define(frameworksAndDrivers + ".dll", frameworksAndDrivers, "StateMachineAsset", "ScriptableObject", ["assets"], ("Initialize", 0, Returns.Object), (".ctor", 0, Returns.Void));
+		Define(frameworksAndDrivers + ".dll", frameworksAndDrivers, "WaitCharacterInput", null, [], ("MoveNextNode", 0, Returns.Object), ("Start", 0, Returns.Void),
 			("Evaluate", 1, Returns.Bool), ("End", 0, Returns.Void), (".ctor", 0, Returns.Void));
 	}
 
