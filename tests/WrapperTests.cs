@@ -38,7 +38,7 @@ public class WrapperTests
 		string[] queries = ["CanSayNextSentence", "DoesPlayerSubmit", "NeedSkipAnimation", "ShouldAutoPlay", "AnimationWait"];
 		foreach (string query in queries)
 			NativeRuntime.SetBody("CommentNode", query, (_, _) => answer);
-		var node = new CommentNode((INextStateDeterminant)null);
+		var node = new CommentNode(null);
 
 		node.Start();
 		Assert.True(node.Evaluate(0.25f));
@@ -130,7 +130,7 @@ public class WrapperTests
 	[Fact]
 	public void NativeErrorsAreRaisedMissingObjectsThrowAndNoNativeObjectComesBackAsNull()
 	{
-		var node = new CommentNode((INextStateDeterminant)null);
+		var node = new CommentNode(null);
 		NativeRuntime.Calls.Clear();
 		Assert.Throws<NullReferenceException>(new CommentNode(IntPtr.Zero).Say);
 		Assert.Throws<NullReferenceException>(() => new WaitCharacterInput(IntPtr.Zero).MoveNextNode());
@@ -158,7 +158,7 @@ public class WrapperTests
 				NativeRuntime.SetBody(cls, method, (_, _) => throw new InvalidOperationException(message));
 			}
 		var wait = new WaitCharacterInput(NativeRuntime.New("WaitCharacterInput"));
-		Action[] calls = [() => new CommentNode((INextStateDeterminant)null), node.Start, () => node.Evaluate(1f), node.End, node.Say,
+		Action[] calls = [() => new CommentNode(null), node.Start, () => node.Evaluate(1f), node.End, node.Say,
 			() => node.CanSayNextSentence(), () => node.DoesPlayerSubmit(), () => node.NeedSkipAnimation(), () => node.ShouldAutoPlay(), () => node.AnimationWait(),
 			() => new WaitCharacterInput(), wait.Start, () => wait.Evaluate(1f), wait.End, () => wait.MoveNextNode(),
 			() => new NodeAsset(), () => new NodeAsset(NativeRuntime.New("NodeAsset")).CreateNode(),
